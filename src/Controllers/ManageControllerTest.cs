@@ -26,10 +26,10 @@ namespace UniversityCourses.Tests.Controllers
             Assert.AreEqual(1, repository.GetAllCourses().Count());
             // The controller works on this same repository instance, which lets the assert read
             // its state directly.
-            var contoller = new ManageController(repository);
+            var controller = new ManageController(repository);
 
             // Act
-            contoller.DeleteCourse(1);
+            controller.DeleteCourse(1);
 
             // Assert
             Assert.AreEqual(0, repository.GetAllCourses().Count());
