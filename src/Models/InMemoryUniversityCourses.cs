@@ -16,7 +16,7 @@ namespace UniversityCourses.Tests.Models
 
         private List<StudentCourse> studentCourseEntities = new List<StudentCourse>();
 
-        private List<Student> studentsEntities = new List<Student>();
+        private List<Student> studentEntities = new List<Student>();
 
         public void DeleteCourse(int id)
         {
@@ -41,7 +41,7 @@ namespace UniversityCourses.Tests.Models
 
         public IEnumerable<int> GetCoursesByStudentEmail(string email)
         {
-            var student = studentsEntities.FirstOrDefault(p => p.Email == email);
+            var student = studentEntities.FirstOrDefault(p => p.Email == email);
             return studentCourseEntities.Where(p => p.StudentId == student.UserId).Select(p => p.CourseId);
         }
 
